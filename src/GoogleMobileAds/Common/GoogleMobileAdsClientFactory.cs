@@ -36,4 +36,11 @@ namespace GoogleMobileAds.Common
         void LoadAd(AdRequest request);
         void ShowInterstitial();
     }
+
+    internal class GoogleMobileAdsClientFactory
+    {
+        public static IGoogleMobileAdsBannerClient BuildBannerClient() => new AdNetworkClient(null);
+
+        public static IGoogleMobileAdsInterstitialClient BuildInterstitialClient(IAdListener listener) => new AdNetworkClient(listener);
+    }
 }

@@ -1,0 +1,3 @@
+using UnityEngine;
+
+MonoBehaviour.Play (int.Parse (args[0]), new reklam (), new tamreklam ());

@@ -1,0 +1,7 @@
+namespace GoogleMobileAds.Api
+{
+    public class AdSize
+    {
+        public static readonly AdSize SmartBanner = new AdSize();
+    }
+}
