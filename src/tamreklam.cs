@@ -21,12 +21,15 @@ public class tamreklam : MonoBehaviour {
 		
 		if (zamanlayici < 0) {
 			zamanlayici=100f;
-			StartCoroutine(ReklamiGoster());			
+			if (reklamObjesi.IsLoaded ())
+				StartCoroutine(ReklamiGoster());
+			else
+				YeniReklamAl (null,null);
 		} 
 	}
 
 	IEnumerator ReklamiGoster(){
-		// Waits frame by frame until loaded, so showing can come well after the timer fires.
+		// Started only once loaded; a failed load is requested again when the timer fires.
 		while(!reklamObjesi.IsLoaded()){			
 			yield return null;
 		}

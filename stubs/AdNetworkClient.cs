@@ -1,4 +1,4 @@
-// Stand-in for the ad network: every ad loads at once, and a shown interstitial is closed straight away.
+// Stand-in for the ad network: every ad loads at once, but the first FAILED_LOADS interstitial loads fail, and a shown interstitial closes at once.
 using System;
 using GoogleMobileAds.Api;
 
@@ -7,6 +7,7 @@ namespace GoogleMobileAds.Common {
 		IAdListener listener;
 		string ad;
 		bool loaded;
+		static int failedLoads = int.Parse (Environment.GetEnvironmentVariable ("FAILED_LOADS") ?? "0");
 
 		public AdNetworkClient (IAdListener listener) {
 			this.listener = listener;
@@ -21,8 +22,8 @@ namespace GoogleMobileAds.Common {
 		}
 
 		public void LoadAd (AdRequest request) {
-			loaded = true;
-			Console.WriteLine ("Loaded " + ad);
+			loaded = listener == null || failedLoads-- <= 0;
+			Console.WriteLine ((loaded ? "Loaded " : "Failed to load ") + ad);
 		}
 
 		public bool IsLoaded () {
